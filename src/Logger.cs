@@ -174,6 +174,7 @@ namespace iutility
         /// <param name="obj"></param>
         private void Log(LogCat iLogCat, object obj)
         {
+            if (!IsOutPutCat(iLogCat)) return;
             try
             {
                 StreamWriter sw = null;
