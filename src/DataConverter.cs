@@ -259,6 +259,38 @@ namespace iutility
 
                     }
                 }
+                /* パンネルの場合 */
+                else if (ctl is Panel)
+                {
+                    // Panel children are restored one level deep, as CtlsToDataTable saves them.
+                    foreach (Control cctl in ctl.Controls)
+                    {
+                        string sCtlId = cctl.Name;
+
+                        if (sCtlId == null) { continue; }
+
+                        if (cctl is TextBox)
+                        {
+                            ((TextBox)cctl).Text = DataConverter.GetValue(dt, sCtlId);
+                        }
+                        else if (cctl is Label && !sCtlId.StartsWith("lbl"))
+                        {
+                            ((Label)cctl).Text = DataConverter.GetValue(dt, sCtlId);
+                        }
+                        else if (cctl is ComboBox)
+                        {
+                            ((ComboBox)cctl).Text = DataConverter.GetValue(dt, sCtlId);
+                        }
+                        else if (cctl is CheckBox)
+                        {
+                            ((CheckBox)cctl).Checked = bool.Parse(DataConverter.GetValue(dt, sCtlId));
+                        }
+                        else if (cctl is RadioButton)
+                        {
+                            ((RadioButton)cctl).Checked = bool.Parse(DataConverter.GetValue(dt, sCtlId));
+                        }
+                    }
+                }
             }
         }
 

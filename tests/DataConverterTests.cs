@@ -130,7 +130,6 @@ namespace iutility.Tests
             Form frm2 = CreateTableForm();
             Control pnl2 = frm2.Controls["pnlNote"];
             DataConverter.DataTableToCtls(dt, frm2.Controls);
-            DataConverter.DataTableToCtls(dt, pnl2.Controls);
 
             Assert.Equal("Plan A", frm2.Controls["txtName"].Text);
             Assert.True(((CheckBox)frm2.Controls["chkFill"]).Checked);
