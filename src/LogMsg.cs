@@ -56,7 +56,7 @@ namespace iutility
                     log.ErrorLog(sMsg);
 
                     // ログファイルに例外情報を出力する
-                    sMsg = DateTime.Now.ToString("MM/dd/yyyy hh:mm:ss") + " >> " +
+                    sMsg = DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + " >> " +
                                  ex.Message + Environment.NewLine +
                                  ex.StackTrace + Environment.NewLine;
                     log.ErrorLog(sMsg);

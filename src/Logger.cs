@@ -157,7 +157,7 @@ namespace iutility
 
             // The entry is a timestamp, the looked-up message and then the stack trace, each part
             // ending in a newline.
-            sMsg = DateTime.Now.ToString("MM/dd/yyyy hh:mm:ss") + " >> " + sMsg + Environment.NewLine + ex.StackTrace + Environment.NewLine;
+            sMsg = DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + " >> " + sMsg + Environment.NewLine + ex.StackTrace + Environment.NewLine;
 
             ErrorLog(sMsg);
         }

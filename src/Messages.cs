@@ -52,7 +52,8 @@ namespace iutility
             // collapses to the one replacement.
             System.Text.RegularExpressions.Regex re = new System.Text.RegularExpressions.Regex(@"\%.+\%");
             string sMsg = dmMsg.GetStrParam(sKey);
-            return re.Replace(sMsg, ReplaceString);
+            // The replacement is taken literally, so a "$" in it is not read as a substitution.
+            return re.Replace(sMsg, m => ReplaceString);
         }
 
         public static void Clear()
