@@ -356,7 +356,7 @@ namespace iutility
                 /* コンボボックスの場合 */
                 else if (ctl is ComboBox)
                 {
-                    DataConverter.SetValue(dr, ctl.Name, ((ComboBox)ctl).Text.ToString(), "ComboBox");
+                    DataConverter.SetValue(dr, ctl.Name, ((ComboBox)ctl).Text, "ComboBox");
                 }
 
                 /* チェックボックスの場合 */
@@ -421,7 +421,7 @@ namespace iutility
                         }
                         else if (cctl is ComboBox)
                         {
-                            DataConverter.SetValue(drg, cctl.Name, ((ComboBox)cctl).Text.ToString(), "ComboBox");
+                            DataConverter.SetValue(drg, cctl.Name, ((ComboBox)cctl).Text, "ComboBox");
                         }
                         else if (cctl is CheckBox)
                         {

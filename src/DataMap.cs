@@ -233,7 +233,7 @@ namespace iutility
             {
                 for (int i = 0; i < asKey.Length; i++)
                 {
-                    asVal[i] = GetStrParam((string)asKey[i]);
+                    asVal[i] = GetStrParam(asKey[i]);
                 }
             }
             return asVal;
