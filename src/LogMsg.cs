@@ -27,9 +27,6 @@ namespace iutility
             {
                 string logDir = Path.Combine(Application.StartupPath, "Log");
 
-                string logFile = DateTime.Now.ToString("yyyyMMdd") + ".txt";
-                string logFullPath = Path.Combine(logDir, logFile);
-
                 // ログファイルのディレクトリが存在しない場合は作成する。
                 if (!Directory.Exists(logDir))
                 {
@@ -47,8 +44,7 @@ namespace iutility
 
                 if (ex is CustomException)
                 {
-                    CustomException iEx = (CustomException)ex;
-                    log.SystemLog(iEx);
+                    log.SystemLog((CustomException)ex);
                 }
                 else
                 {
