@@ -18,10 +18,10 @@ namespace iutility
         /// Each private delegate mirrors one public method's parameter list, so Invoke can call
         /// that method back with the same arguments packed in an object array.
         /// </summary>
-        private delegate void AddTextDelegate(Control ctrl, string displaystringFtpStatus);
-        private delegate void EnableCtrlAndTextDelegate (Control ctrl, bool EnableButton, string displaystringFtpStatus);
-        private delegate void EnableCtrlDelegate(Control ctrl, bool EnableButton);
-        private delegate void VisibleCtrlDelegate(Control ctrl, bool EnableButton, string displayStr);
+        private delegate void AddTextDelegate(Control ctrl, string DisplayString);
+        private delegate void EnableCtrlAndTextDelegate (Control ctrl, bool EnableOrNot, string DispStr);
+        private delegate void EnableCtrlDelegate(Control ctrl, bool EnableOrNot);
+        private delegate void VisibleCtrlDelegate(Control ctrl, bool VisibleOrNot, string DisplayString);
 
         public void AddNewTextToControl(Control Ctrl, string DisplayString)
         {
@@ -182,17 +182,17 @@ namespace iutility
         /// <summary>
         /// The bool argument sets Visible, and Text is replaced in the same call.
         /// </summary>
-        public void VisibleControl(Control Ctrl, bool EnableOrNot, string DisplayString)
+        public void VisibleControl(Control Ctrl, bool VisibleOrNot, string DisplayString)
         {
             try
             {
                 if (Ctrl.InvokeRequired)
                 {
-                    Ctrl.Invoke(new VisibleCtrlDelegate(VisibleControl), new object[] { Ctrl, EnableOrNot, DisplayString });
+                    Ctrl.Invoke(new VisibleCtrlDelegate(VisibleControl), new object[] { Ctrl, VisibleOrNot, DisplayString });
                 }
                 else
                 {
-                    Ctrl.Visible = EnableOrNot;
+                    Ctrl.Visible = VisibleOrNot;
                     Ctrl.Text = DisplayString;
                     Ctrl.Refresh();
                 }
